@@ -455,7 +455,7 @@ namespace DorveRa.Tools.LogExplorer
             gridViewDateTimeColumn2.MaxWidth = 105;
             gridViewDateTimeColumn2.Name = "column7";
             gridViewDateTimeColumn2.Width = 97;
-            gridViewTextBoxColumn9.FieldName = "Dataehora";
+            gridViewTextBoxColumn9.FieldName = "DataeHora";
             gridViewTextBoxColumn9.HeaderText = "Data e hora";
             gridViewTextBoxColumn9.MaxWidth = 170;
             gridViewTextBoxColumn9.Name = "column3";

@@ -41,14 +41,15 @@ namespace DorveRa.Tools.LogExplorer
         #region GRID METHODS
         private void FormMain_Load(object sender, EventArgs e)
         {
-            // With no log chosen yet the watcher falls back to C:\ until a file is picked.
+            // With no log chosen yet the watcher falls back to the root of the drive that holds
+            // the framework (the system drive on Windows, / under Mono) until a file is picked.
             if (Directory.Exists(Path.GetDirectoryName(_logFile)))
             {
                 watcher = new FileSystemWatcher(Path.GetDirectoryName(_logFile), "*.txt");
             }
             else
             {
-                watcher = new FileSystemWatcher("C:\\", "*.txt");
+                watcher = new FileSystemWatcher(Path.GetPathRoot(typeof(object).Assembly.Location), "*.txt");
             }
             // Stays off until the auto-update checkbox turns it on.
             watcher.EnableRaisingEvents = false;
