@@ -1,7 +1,4 @@
 using Spring.Context.Support;
-using Spring.Context;
-using Spring.Core.TypeResolution;
-using Spring.Context.Attributes;
 
 namespace Dorvera.ZalvoLin.Spring
 {
