@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net.Sockets;
 using System.Threading;
 using ZalvoLin.NetProtocols.Helpers;
 
@@ -14,15 +13,22 @@ namespace Dorvera.Tests
     {
         readonly Process _snmpd;
 
-        public SnmpAgent(string config, int port)
+        public SnmpAgent(string config, string address, int port)
         {
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
-            Printer = new NetworkPrinter { Address = "127.0.0.1", Port = port, TimeoutMilliseconds = 1000 };
+            Printer = new NetworkPrinter { Address = address, Port = port, TimeoutMilliseconds = 1000 };
             _snmpd = Process.Start(new ProcessStartInfo("/usr/sbin/snmpd",
-                string.Format("-f -Lf /dev/null -C -c {0} -p /tmp/snmpd-{1}.pid udp:127.0.0.1:{1}", Path.Combine(root, "stubs", "snmpd", config), port))
+                string.Format("-f -Lf /dev/null -C -c {0} -p /tmp/snmpd-{1}-{2}.pid udp:{1}:{2}", Path.Combine(root, "stubs", "snmpd", config), address, port))
             { UseShellExecute = false });
-            for (int i = 0; i < 50 && SnmpHelper.Instance.ReadOID(Printer, "1.3.6.1.2.1.1.1.0", false) == null; i++)
+            for (int i = 0; SnmpHelper.Instance.ReadOID(Printer, "1.3.6.1.2.1.1.1.0", false) == null; i++)
+            {
+                if (i == 20)
+                {
+                    Dispose();
+                    throw new InvalidOperationException("snmpd did not answer with " + config);
+                }
                 Thread.Sleep(100);
+            }
         }
 
         public NetworkPrinter Printer { get; }

@@ -13,7 +13,7 @@ namespace Dorvera.Tests
     {
         public class GenericPrinter : IDisposable
         {
-            public SnmpAgent Agent { get; } = new SnmpAgent("printer.conf", 16161);
+            public SnmpAgent Agent { get; } = new SnmpAgent("printer.conf", "127.0.0.1", 16161);
             public void Dispose() => Agent.Dispose();
         }
 
