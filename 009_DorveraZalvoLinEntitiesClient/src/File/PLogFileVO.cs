@@ -1,0 +1,9 @@
+namespace Dorvera.ZalvoLin.Entities.Client.File
+{
+    /// <summary>
+    /// A print log file to upload.
+    /// </summary>
+    public class PLogFileVO
+    {
+    }
+}
