@@ -24,15 +24,16 @@ namespace Dorvera.ZalvoLin.Business.Client.Helpers.Decoders
             var values = new Dictionary<BrotherSupplyInfoType, int>();
             for (int offset = 0; offset + 3 <= data.Length && data[offset] != 0xFF;)
             {
-                SizeOctetBrother size = data[offset + 2] == 2 ? SizeOctetBrother.Two : data[offset + 2] == 4 ? SizeOctetBrother.Four : SizeOctetBrother.Unknown;
-                if (size == SizeOctetBrother.Unknown || offset + 3 + data[offset + 2] > data.Length)
+                int length = data[offset + 2];
+                SizeOctetBrother size = length == 2 ? SizeOctetBrother.Two : length == 4 ? SizeOctetBrother.Four : SizeOctetBrother.Unknown;
+                if (size == SizeOctetBrother.Unknown || offset + 3 + length > data.Length)
                     break;
                 int value = 0;
-                for (int i = 0; i < data[offset + 2]; i++)
+                for (int i = 0; i < length; i++)
                     value = (value << 8) | data[offset + 3 + i];
                 if (Enum.IsDefined(typeof(BrotherSupplyInfoType), (int)data[offset]))
                     values[(BrotherSupplyInfoType)data[offset]] = value;
-                offset += 3 + data[offset + 2];
+                offset += 3 + length;
             }
             return values;
         }
