@@ -73,9 +73,10 @@ namespace Dorvera.ZalvoLin.Business.Client.WebApi.IntegrationApi
                 config.ActiveDirectory = activeDirectory;
                 _localAdminService.SaveConfiguration(config);
 
-                // A due time of 0 runs the first send at once on a thread-pool thread, then every
-                // 120000 ms.
-                _timer = new Timer(SendActiveDirectoryInformationToIntegrationAPI, installationPointInformation, 0, _timerInterval);
+                // The timer starts only once it is assigned, since the callback uses _timer; the
+                // first send then runs at once on a thread-pool thread, then every 120000 ms.
+                _timer = new Timer(SendActiveDirectoryInformationToIntegrationAPI, installationPointInformation, Timeout.Infinite, _timerInterval);
+                _timer.Change(0, _timerInterval);
             }
         }
 
