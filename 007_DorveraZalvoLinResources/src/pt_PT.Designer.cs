@@ -243,7 +243,7 @@ namespace Dorvera.ZalvoLin.Resources {
         
         public static string AutomaticPrinterCommunicationToleranceExpiredSolutionMessage {
             get {
-                return ResourceManager.GetString(" AutomaticPrinterCommunicationToleranceExpiredSolutionMessage", resourceCulture);
+                return ResourceManager.GetString("AutomaticPrinterCommunicationToleranceExpiredSolutionMessage", resourceCulture);
             }
         }
         
