@@ -389,11 +389,18 @@ namespace DorveRa.Tools.LogExplorer
             
             // Empty pieces, as in "a;;b", are ignored by ContainsSearch.
             _words.AddRange(txtWordsToSearch.Text.Split(';'));
-            foreach (string f in Directory.GetFiles(this.txtBasePath.Text, "*log.txt*"))
+            try
             {
-                FillLogDirGrid(f);
+                foreach (string f in Directory.GetFiles(this.txtBasePath.Text, "*log.txt*"))
+                {
+                    FillLogDirGrid(f);
+                }
+                ExecuteSearch(this.txtBasePath.Text);
             }
-            ExecuteSearch(this.txtBasePath.Text);
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             gridLogFromDir.DataSource = rowsDir;
             if (rowsDir.Count > 0)
             {
