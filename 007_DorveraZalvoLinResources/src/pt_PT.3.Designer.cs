@@ -1297,7 +1297,7 @@ namespace Dorvera.ZalvoLin.Resources {
         /// </summary>
         public static string ErrorEmailFieldEmailField {
             get {
-                return ResourceManager.GetString("EmailField", resourceCulture);
+                return ResourceManager.GetString("ErrorEmailFieldEmailField", resourceCulture);
             }
         }
         
