@@ -156,5 +156,29 @@ namespace Dorvera.Tests
             Call("btnFindWords_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "printer jam" + Environment.NewLine + "  paper tray 2", "idle" }, Column(grid, "column5"));
         }
+
+        [Fact]
+        public void SearchingAFolderThatIsNotThereTellsSoAndGivesTheButtonsBack()
+        {
+            Field<RadTextBox>("txtBasePath").Text = Path.Combine(_dir, "missing");
+            Field<RadTextBox>("txtWordsToSearch").Text = "printer";
+            Form shown = null;
+            using (var closer = new Timer { Interval = 200 })
+            {
+                // The message box is modal: the timer runs in its loop and closes it.
+                closer.Tick += (sender, e) =>
+                {
+                    shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != _form);
+                    shown?.Close();
+                };
+                closer.Start();
+                Call("btnFindWords_Click", null, EventArgs.Empty);
+            }
+
+            Assert.NotNull(shown);
+            Assert.Same(Cursors.Arrow, _form.Cursor);
+            Assert.True(Field<RadButton>("btnFindWords").Enabled);
+            Assert.False(Field<RadButton>("btnSaveResults").Enabled);
+        }
     }
 }
