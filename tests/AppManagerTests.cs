@@ -87,7 +87,7 @@ namespace Dorvera.Tests
         [Fact]
         public void X86TestExitsZeroWithTheDatabaseAndOneWithoutIt()
         {
-            string folder = Path.Combine(Root, "008_DorveraZalvoLinToolsx86Test", "bin", "Debug", "net48");
+            string folder = Path.Combine(Root, "Dorvera.ZalvoLin.Tools.x86Test", "bin", "Debug", "net48");
             using (var connection = new FbConnection(Connection))
             {
                 connection.Open();

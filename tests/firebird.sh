@@ -15,4 +15,4 @@ rm -f "$db"
 /usr/sbin/fbguard -daemon -forever
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/3050) 2>/dev/null && break; sleep 0.2; done
 echo "CREATE DATABASE '127.0.0.1:$db' USER 'ZALVOLIN' PASSWORD 'zalvolin';" | isql-fb -q
-isql-fb -q -bail -user ZALVOLIN -password zalvolin "127.0.0.1:$db" -i "$root/001_DorveraZalvoLinDAOClient/src/Schema/Firebird.sql"
+isql-fb -q -bail -user ZALVOLIN -password zalvolin "127.0.0.1:$db" -i "$root/Dorvera.ZalvoLin.DAO.Client/Schema/Firebird.sql"
