@@ -219,8 +219,6 @@ namespace DorveRa.Tools.LogExplorer
             StreamReader sr = new StreamReader(tmpFile, Encoding.Default);
             string lines = sr.ReadToEnd();
             sr.Close();
-            sr.Dispose();
-            sr = null;
 
             bool isValid = false;
             if (ContainsSearch(lines))
@@ -258,10 +256,7 @@ namespace DorveRa.Tools.LogExplorer
                     // neither an entry nor a continuation.
                     if(ncols.Length < 4 && isValid)
                     {
-                        string teste = rowsDir[_lastValidIndex].Mensagem;
-                        string linha = l;
-                        string new_line = teste + Environment.NewLine + linha;
-                        rowsDir[_lastValidIndex].Mensagem = new_line;
+                        rowsDir[_lastValidIndex].Mensagem += Environment.NewLine + l;
                     }
                 }
             }
@@ -341,7 +336,7 @@ namespace DorveRa.Tools.LogExplorer
                 }
                 else
                 {
-                    this.lblOccurences.Text = String.Format("Nenhuma ocorrência encontrada!", _foundRowsIndex.Count);
+                    this.lblOccurences.Text = "Nenhuma ocorrência encontrada!";
                 }
             }
             else
@@ -377,14 +372,13 @@ namespace DorveRa.Tools.LogExplorer
         {
             // Must be reset together with rowsDir, since it indexes into the new list.
             _lastValidIndex = -1;
-            Cursor = Cursors.WaitCursor; ;
+            Cursor = Cursors.WaitCursor;
             this.btnFindWords.Enabled = false;
             this.btnSaveResults.Enabled = false;
             _words.Clear();
             rowsDir = new List<RowDirObject>();
             this.gridLogFromDir.Rows.Clear();
             // A fresh builder so saving writes only this search's lines.
-            _sb = null;
             _sb = new StringBuilder();
             
             // Empty pieces, as in "a;;b", are ignored by ContainsSearch.
