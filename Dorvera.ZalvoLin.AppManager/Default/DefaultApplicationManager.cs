@@ -24,16 +24,13 @@ namespace Dorvera.ZalvoLin.AppManager.Default
 
             // Configuration is searched in the folder holding this assembly, taken from its
             // CodeBase URI converted to a local path.
-            string WEB_SERVER_ROOT_PATH = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
-            string[] strArray = ApplicationHelper.GetAllResources(new string[] { WEB_SERVER_ROOT_PATH });
+            string assemblyFolder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 
-            appConfigData.ConfigurationLocations = new List<string>(strArray);
+            appConfigData.ConfigurationLocations = new List<string>(ApplicationHelper.GetAllResources(new string[] { assemblyFolder }));
             appConfigData.ConnectionString = connectionString;
             appConfigData.DBProviderKind = provider;
 
             ApplicationContextManager.CreateContext(contextName, appConfigData, isDefault);
-
-            appConfigData = null;
         }
 
         public object GetObject(string key)
@@ -47,9 +44,7 @@ namespace Dorvera.ZalvoLin.AppManager.Default
         {
             ApplicationContext ctx = ApplicationContextManager.GetContext(contextName);
 
-            // Cast to object forces a reference comparison, bypassing any overloaded equality on
-            // ApplicationContext.
-            if ((object)ctx == null)
+            if (ctx == null)
             {
                 // A missing named context raises ApplicationException rather than returning null.
                 throw new ApplicationException(string.Format("Contexto não encontrado: {0}", contextName));
@@ -90,13 +85,10 @@ namespace Dorvera.ZalvoLin.AppManager.Default
             appConfigData.ConnectionString = connectionString;
             appConfigData.DBProviderKind = dataBaseProvider;
             
-            string WEB_SERVER_ROOT_PATH = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
-            string[] strArray = ApplicationHelper.GetAllResources(new string[] { WEB_SERVER_ROOT_PATH });
-            appConfigData.ConfigurationLocations = new List<string>(strArray);
+            string assemblyFolder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
+            appConfigData.ConfigurationLocations = new List<string>(ApplicationHelper.GetAllResources(new string[] { assemblyFolder }));
 
             ApplicationContextManager.CreateContext(contextName, appConfigData, true);
-
-            appConfigData = null;
         }
 
         /// <summary>
