@@ -14,10 +14,10 @@ namespace Dorvera.ZalvoLin.Tools.x86Test
                 // The cast throws InvalidCastException if the returned object lacks
                 // ILocalAdminService; the catch below turns that into exit code 1.
                 var svc = (ILocalAdminService)ApplicationManager.Instance.GetObject(ApplicationManager.LocalAdminService);
-                var config = svc.FindInUseConfigurationByType(ConfigType.PricePreview);
+                svc.FindInUseConfigurationByType(ConfigType.PricePreview);
                 return 0;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // Every exception maps to 1.
                 return 1;
