@@ -61,8 +61,7 @@ namespace Dorvera.ZalvoLin.Spring
 			{
 				// Each read returns a fresh stream encoded with the machine's default code page,
 				// so non-ASCII text depends on that setting.
-				MemoryStream ms = new MemoryStream(Encoding.Default.GetBytes(_data.ToCharArray()));
-				return ms;
+				return new MemoryStream(Encoding.Default.GetBytes(_data));
 			}
 		}
 		#endregion
