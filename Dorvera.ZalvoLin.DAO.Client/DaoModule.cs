@@ -8,10 +8,8 @@ namespace Dorvera.ZalvoLin.DAO.Client {
     public class DaoModule : IModule {
         public String[] GetAllSpringXml() {
             return new String[] {
-                "assembly://Dorvera.ZalvoLin.DAO.Client/"
-                +String.Concat("Dorvera.ZalvoLin.DAO.Client", "/")
-                + "DAO.xml"
-        };
+                "assembly://Dorvera.ZalvoLin.DAO.Client/Dorvera.ZalvoLin.DAO.Client/DAO.xml"
+            };
         }
     }
 }
