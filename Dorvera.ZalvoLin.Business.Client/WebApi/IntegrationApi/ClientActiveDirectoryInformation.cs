@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading;
 using log4net;
 using Newtonsoft.Json;
-using IDomain = System.DirectoryServices.ActiveDirectory.Domain;
 using Dorvera.ZalvoLin.Entities.Client.InstallationPointInformation;
 using Dorvera.ZalvoLin.Business.Client.LocalAdminTool;
 using Dorvera.ZalvoLin.Entities.Client.LocalAdminTool;
@@ -53,7 +52,7 @@ namespace Dorvera.ZalvoLin.Business.Client.WebApi.IntegrationApi
             {
                 // GetComputerDomain throws when the machine is not joined to a domain, so the
                 // empty catch leaves activeDirectory false.
-                activeDirectory = IDomain.GetComputerDomain() != null;
+                activeDirectory = Domain.GetComputerDomain() != null;
             }
             catch
             {
