@@ -44,13 +44,13 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
             }
 
             /* Capturing Supplies */
-            for (int tentative = 1; tentative < 50; tentative++)
+            for (int supplyIndex = 1; supplyIndex < 50; supplyIndex++)
             {
-                string mibFullPath = string.Format(mibOID, mibOIDNumber, tentative);
+                string mibFullPath = string.Format(mibOID, mibOIDNumber, supplyIndex);
 
                 if (SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), mibFullPath, false) != null)
                 {
-                    LocalSupplyVO supply = new LocalSupplyVO { MIBId = tentative, DateOfCapture = DateTime.Now };
+                    LocalSupplyVO supply = new LocalSupplyVO { MIBId = supplyIndex, DateOfCapture = DateTime.Now };
 
                     // Any failure not caught locally, such as a parse of a non-numeric unit,
                     // capacity or level, drops this supply. The scan then goes on to the next
@@ -60,10 +60,9 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
 
                         // Models listed there skip the colour lookup, so ColorIndex and
                         // ColorDescription stay unset for them.
-                        bool firstSpectrumPrinterModel = IsPrinterModelWithMibColorTableErrors(_printer);
-                        if (!firstSpectrumPrinterModel)
+                        if (!IsPrinterModelWithMibColorTableErrors(_printer))
                         {
-                            var colorIndex = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 3, tentative), false);
+                            var colorIndex = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 3, supplyIndex), false);
                             if (colorIndex != null)
                             {
                                 supply.ColorIndex = Int32.Parse(colorIndex.ToString());
@@ -82,7 +81,7 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                         }
 
                         try {
-                            supply.Class = (SupplyClass)Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 4, tentative), false).ToString());
+                            supply.Class = (SupplyClass)Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 4, supplyIndex), false).ToString());
                         } 
                         catch { }
 
@@ -93,11 +92,11 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                             supply.Class = SupplyClass.Other;
                         }
 
-                        supply.Description = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 6, tentative), false).ToString().Replace("\0","");
+                        supply.Description = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 6, supplyIndex), false).ToString().Replace("\0","");
 
                         try
                         {
-                            supply.Type = (SupplyType)Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 5, tentative), false).ToString());
+                            supply.Type = (SupplyType)Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 5, supplyIndex), false).ToString());
                             
                             // MarkerSupply is stored as InkCartridge and InkCleaner as
                             // TonerCartridge. The vendor checks below test for the mapped values.
@@ -134,15 +133,15 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                             supply.ColorDescription = "matteblack";
                         }
 
-                        supply.Unit = (SupplyUnit) Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 7, tentative), false).ToString());
+                        supply.Unit = (SupplyUnit) Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 7, supplyIndex), false).ToString());
                         if (!Enum.IsDefined(typeof (SupplyUnit), supply.Unit))
                         {
                             supply.Unit = SupplyUnit.Other;
                         }
 
-                        supply.MaxCapacity = Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 8, tentative), false).ToString());
+                        supply.MaxCapacity = Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 8, supplyIndex), false).ToString());
 
-                        supply.Level = Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 9, tentative), false).ToString());
+                        supply.Level = Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 9, supplyIndex), false).ToString());
 
                         // A level of zero is read once more after one second, and the second
                         // reading is kept even if it is still zero. Each zero-level supply adds
@@ -150,7 +149,7 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                         if (supply.Level == 0)
                         {
                             Thread.Sleep(1000); //You need to wait
-                            supply.Level = Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 9, tentative), false).ToString());
+                            supply.Level = Int32.Parse(SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(), string.Format(mibOID, 9, supplyIndex), false).ToString());
                         }
 
                         /* Seção de customizações por fabricante do SNMP Genérico da Printer MIB */
@@ -165,7 +164,7 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                                     {
                                         var materialType = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(),
                                                                                        ".1.3.6.1.4.1.367.3.2.1.2.24.1.1.4." +
-                                                                                       tentative, false);
+                                                                                       supplyIndex, false);
                                         string material = materialType != null ? materialType.ToString() : string.Empty;
                                         int id = 0;
                                         // When ColorDescription is null, the comparisons are
@@ -174,7 +173,7 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                                         string description = supply.Description.ToLower();
                                         if (supply.ColorDescription == "black" || description.Contains("black"))
                                         {
-                                            id = tentative;
+                                            id = supplyIndex;
                                         }
                                         else if (supply.ColorDescription == "cyan" || supply.ColorDescription == "red" || description.Contains("cyan"))
                                         {
@@ -183,27 +182,27 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                                             // the vendor level is read at fixed index 2. Magenta
                                             // and yellow below fall back to 3 and 4 in the same
                                             // way.
-                                            id = material == "10" || material == "4" ? tentative : 2;
+                                            id = material == "10" || material == "4" ? supplyIndex : 2;
                                         }
                                         else if (supply.ColorDescription == "magenta" || description.Contains("magenta"))
                                         {
-                                            id = material == "11" ? tentative : 3;
+                                            id = material == "11" ? supplyIndex : 3;
                                         }
                                         else if (supply.ColorDescription == "yellow" || description.Contains("yellow"))
                                         {
-                                            id = material == "12" ? tentative : 4;
+                                            id = material == "12" ? supplyIndex : 4;
                                         }
 
                                         // An id of 0 means no colour matched, so the Printer MIB
                                         // level stays as read.
                                         if (id > 0)
                                         {
-                                            string levelOid = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(),
+                                            string vendorLevel = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(),
                                                                                           ".1.3.6.1.4.1.367.3.2.1.2.24.1.1.5." +
                                                                                           id, false).ToString();
-                                            if (!string.IsNullOrWhiteSpace(levelOid))
+                                            if (!string.IsNullOrWhiteSpace(vendorLevel))
                                             {
-                                                int levelValue = Int32.Parse(levelOid);
+                                                int levelValue = Int32.Parse(vendorLevel);
                                                 // Only a positive vendor value replaces the level. A
                                                 // value up to 100 is also taken as a percent, and a
                                                 // larger one keeps the unit that was read before.
@@ -242,7 +241,7 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                                     var newLevelForSupply = decoder.GetLevelSupply_HPLASERJET_P2055DN(statusSupply);
                                     if (newLevelForSupply.HasValue)
                                     {
-                                        supply.Level = Convert.ToInt32(newLevelForSupply);
+                                        supply.Level = newLevelForSupply.Value;
                                         supply.Unit = SupplyUnit.Percent;
                                     }
                                 }
@@ -260,7 +259,7 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                                     // Despite the comment above, the serial number is requested
                                     // for every Lexmark supply of a defined type, not just the
                                     // waste box. A failed read only leaves SerialNumber empty.
-                                    string serialNumber = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(),string.Format(".1.3.6.1.4.1.641.6.4.4.1.1.6.1.{0}", tentative), false).ToString();
+                                    string serialNumber = SnmpHelper.Instance.ReadOID(_printer.AsNetworkPrinter(),string.Format(".1.3.6.1.4.1.641.6.4.4.1.1.6.1.{0}", supplyIndex), false).ToString();
                                     if (!string.IsNullOrWhiteSpace(serialNumber))
                                     {
                                         supply.SerialNumber = serialNumber;
@@ -349,8 +348,7 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                     // 100.
                     if (!string.IsNullOrEmpty(level.ToString()) && valueLevel <= 100)
                     {
-                        LocalSupplyVO wasteInkSupply = new LocalSupplyVO { MIBId = 5, DateOfCapture = DateTime.Now, Class = SupplyClass.ReceptacleFilled, Description = description, Level = valueLevel, MaxCapacity = 100, Type = SupplyType.WasteInkBox, Unit = SupplyUnit.Percent };
-                        suppliesFound.Add(wasteInkSupply);
+                        suppliesFound.Add(new LocalSupplyVO { MIBId = 5, DateOfCapture = DateTime.Now, Class = SupplyClass.ReceptacleFilled, Description = description, Level = valueLevel, MaxCapacity = 100, Type = SupplyType.WasteInkBox, Unit = SupplyUnit.Percent });
                     }
                 }
                 catch (Exception erro)
@@ -386,18 +384,17 @@ namespace Dorvera.ZalvoLin.Business.Client.Supply
                         // the magenta entry under device index 0, index 4, so the loop above never
                         // reaches it.
                         IDictionary<string, string> result = SnmpHelper.Instance.Walk(printer.AsNetworkPrinter(), "1.3.6.1.2.1.43.11.1.1", "1.3.6.1.2.1.43.12");
-                        LocalSupplyVO magentaSupply = new LocalSupplyVO
+                        currentSupplies.Add(new LocalSupplyVO
                         {
                             MIBId = 4,
-                            DateOfCapture = System.DateTime.Now,
+                            DateOfCapture = DateTime.Now,
                             Description = result[string.Format("1.3.6.1.2.1.43.11.1.1.{0}.0.4", 6)],
-                            Level = System.Convert.ToInt32(result[string.Format("1.3.6.1.2.1.43.11.1.1.{0}.0.4", 9)]),
+                            Level = Convert.ToInt32(result[string.Format("1.3.6.1.2.1.43.11.1.1.{0}.0.4", 9)]),
                             Class = SupplyClass.SupplyAvailable,
-                            MaxCapacity = System.Convert.ToInt32(result[string.Format("1.3.6.1.2.1.43.11.1.1.{0}.0.4", 8)]),
+                            MaxCapacity = Convert.ToInt32(result[string.Format("1.3.6.1.2.1.43.11.1.1.{0}.0.4", 8)]),
                             Type = (SupplyType)Convert.ToInt32(result[string.Format("1.3.6.1.2.1.43.11.1.1.{0}.0.4", 5)]),
                             Unit = (SupplyUnit)Convert.ToInt32(result[string.Format("1.3.6.1.2.1.43.11.1.1.{0}.0.4", 7)])
-                        };
-                        currentSupplies.Add(magentaSupply);
+                        });
                     }
 
                 }
