@@ -14,7 +14,7 @@ namespace ZalvoLin.NetProtocols.Helpers
     public class SnmpHelper
     {
         const int NoSuchName = 2;
-        static int _requestId = Environment.TickCount & 0x7FFFFFFF;
+        static int _requestId = Environment.TickCount & int.MaxValue;
         readonly SnmpAsnApplication _application = new SnmpAsnApplication();
 
         public static SnmpHelper Instance { get; } = new SnmpHelper();
@@ -67,7 +67,7 @@ namespace ZalvoLin.NetProtocols.Helpers
         /// </summary>
         KeyValuePair<AsnObjectIdentifier, AsnType>? Request(NetworkPrinter device, SnmpAsnPDUBase pdu, string oid)
         {
-            pdu.RequestId = Interlocked.Increment(ref _requestId) & 0x7FFFFFFF;
+            pdu.RequestId = Interlocked.Increment(ref _requestId) & int.MaxValue;
             pdu.VarBinds.Add(new KeyValuePair<AsnObjectIdentifier, AsnType>(new AsnObjectIdentifier(oid), new AsnNull()));
             byte[] message = new AsnSequence(new AsnInteger((int)device.Version), new AsnOctetString(device.Community), pdu).Encode();
 
