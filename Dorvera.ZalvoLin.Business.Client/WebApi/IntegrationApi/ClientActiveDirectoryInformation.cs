@@ -73,7 +73,7 @@ namespace Dorvera.ZalvoLin.Business.Client.WebApi.IntegrationApi
                 _localAdminService.SaveConfiguration(config);
 
                 // The timer starts only once it is assigned, since the callback uses _timer; the
-                // first send then runs at once on a thread-pool thread, then every 120000 ms.
+                // first send then runs at once on a thread-pool thread, then every _timerInterval.
                 _timer = new Timer(SendActiveDirectoryInformationToIntegrationAPI, installationPointInformation, Timeout.Infinite, _timerInterval);
                 _timer.Change(0, _timerInterval);
             }
